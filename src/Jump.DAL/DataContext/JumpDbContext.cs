@@ -12,10 +12,11 @@ namespace Jump.DAL.DataContext
         public DbSet<MCustomer> MCustomer { get; set; }
         public DbSet<MCustReg> MCustReg { get; set; }
         public DbSet<MCustTrain> MCustTrain { get; set; }
+        public DbSet<Temp_Qry> Temp_Qry { get; set; }
 
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
-            string connStr = "Server=203.0.113.10;Database=jumprope;User=app_user;Password=YOUR_PASSWORD;Connect Timeout=600";
+            string connStr = System.Environment.GetEnvironmentVariable("JUMP_DB_CONNECTION") ?? "Server=203.0.113.10;Database=jumprope;User=app_user;Password=YOUR_PASSWORD;Connect Timeout=600";
             optionsBuilder.UseMySql(connStr, Microsoft.EntityFrameworkCore.ServerVersion.AutoDetect(connStr));
         }
     }
