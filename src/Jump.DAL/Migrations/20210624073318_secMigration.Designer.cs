@@ -18,6 +18,199 @@ namespace Jump.DAL.Migrations
         {
             migrationBuilder.AlterDatabase()
                 .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "Code_Sawon",
+                columns: table => new
+                {
+                    Sawon_No = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    Sawon_ID = table.Column<string>(type: "varchar(50)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Sawon_Level = table.Column<string>(type: "char(1)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Sawon_Name = table.Column<string>(type: "varchar(50)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Sawon_Pass = table.Column<string>(type: "varchar(100)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Sawon_Tel = table.Column<string>(type: "varchar(50)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Code_Sawon", x => x.Sawon_No);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "MCode",
+                columns: table => new
+                {
+                    MNo = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    MName = table.Column<string>(type: "varchar(255)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_MCode", x => x.MNo);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "MCodeItem",
+                columns: table => new
+                {
+                    MC_No = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    MC_Amt = table.Column<double>(type: "double", nullable: false),
+                    MC_Code = table.Column<string>(type: "varchar(30)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MC_Name = table.Column<string>(type: "varchar(50)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MC_Time = table.Column<string>(type: "varchar(50)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MC_Week = table.Column<string>(type: "varchar(50)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_MCodeItem", x => x.MC_No);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "MCustCount",
+                columns: table => new
+                {
+                    Mcc_No = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    Mcc_Code = table.Column<string>(type: "varchar(50)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Mcc_Count = table.Column<int>(type: "integer", nullable: false),
+                    Mcc_Cust = table.Column<double>(type: "double", nullable: false),
+                    Mcc_Date = table.Column<string>(type: "varchar(10)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    Mcc_Name = table.Column<string>(type: "varchar(255)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_MCustCount", x => x.Mcc_No);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "MCustomer",
+                columns: table => new
+                {
+                    MCust_ID = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    MCust_Addr1 = table.Column<string>(type: "varchar(255)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_Addr2 = table.Column<string>(type: "varchar(255)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_Bir = table.Column<string>(type: "varchar(10)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_Email = table.Column<string>(type: "varchar(100)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_HTel = table.Column<string>(type: "varchar(30)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_Memo1 = table.Column<string>(type: "mediumtext", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_Memo2 = table.Column<string>(type: "mediumtext", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_Misu = table.Column<double>(type: "double", nullable: false),
+                    MCust_Name = table.Column<string>(type: "varchar(50)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_PTel = table.Column<string>(type: "varchar(30)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_School = table.Column<string>(type: "varchar(100)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_Sex = table.Column<string>(type: "char(1)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_TelMemo1 = table.Column<string>(type: "varchar(100)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_TelMemo2 = table.Column<string>(type: "varchar(100)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_Year = table.Column<string>(type: "varchar(30)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCust_Zip = table.Column<string>(type: "varchar(7)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_MCustomer", x => x.MCust_ID);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "MCustReg",
+                columns: table => new
+                {
+                    MCR_No = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    MCR_Amt = table.Column<double>(type: "double", nullable: false),
+                    MCR_AmtDate = table.Column<string>(type: "varchar(10)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCR_Code = table.Column<string>(type: "varchar(30)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCR_Cust = table.Column<int>(type: "integer", nullable: false),
+                    MCR_Date = table.Column<string>(type: "varchar(10)", nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCR_FiDate = table.Column<string>(type: "varchar(10)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCR_Memo = table.Column<string>(type: "mediumtext", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCR_Misu = table.Column<double>(type: "double", nullable: false),
+                    MCR_StDate = table.Column<string>(type: "varchar(10)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCR_Time = table.Column<string>(type: "varchar(50)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCR_Week = table.Column<string>(type: "varchar(100)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_MCustReg", x => x.MCR_No);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "MCustTrain",
+                columns: table => new
+                {
+                    MCT_No = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    MCT_Amt = table.Column<double>(type: "double", nullable: false),
+                    MCT_AmtDate = table.Column<string>(type: "varchar(10)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCT_Code = table.Column<string>(type: "varchar(30)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCT_Cust = table.Column<int>(type: "integer", nullable: false),
+                    MCT_Date = table.Column<string>(type: "varchar(10)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCT_Hap = table.Column<double>(type: "double", nullable: false),
+                    MCT_Level = table.Column<string>(type: "varchar(10)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCT_Memo = table.Column<string>(type: "mediumtext", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCT_Number = table.Column<string>(type: "varchar(10)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCT_Pass = table.Column<string>(type: "char(1)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCT_School = table.Column<string>(type: "varchar(100)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCT_StDate = table.Column<string>(type: "varchar(10)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    MCT_Year = table.Column<string>(type: "varchar(50)", nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4")
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_MCustTrain", x => x.MCT_No);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
         }
 
         protected override void Down(MigrationBuilder migrationBuilder)
