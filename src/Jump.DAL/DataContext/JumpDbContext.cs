@@ -17,7 +17,7 @@ namespace Jump.DAL.DataContext
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
             string connStr = System.Environment.GetEnvironmentVariable("JUMP_DB_CONNECTION") ?? "Server=203.0.113.10;Database=jumprope;User=app_user;Password=YOUR_PASSWORD;Connect Timeout=600";
-            optionsBuilder.UseMySql(connStr, Microsoft.EntityFrameworkCore.ServerVersion.AutoDetect(connStr));
+            optionsBuilder.UseMySql(connStr, ServerVersion.AutoDetect(connStr));
         }
     }
 }
