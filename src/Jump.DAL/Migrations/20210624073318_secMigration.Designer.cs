@@ -12,8 +12,6 @@ namespace Jump.DAL.Migrations
     [Migration("20210624073318_secMigration")]
     public class secMigration : Migration
     {
-        public secMigration() { }
-
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.AlterDatabase()
